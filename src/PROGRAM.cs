@@ -5,7 +5,7 @@ using Accord.Statistics.Analysis;
 using System.Threading;
 using System.IO;
 using System.Data;
-using NDesk.Options;
+using Mono.Options;
 using System.IO.Compression;
 using Accord.Statistics.Testing;
 //RareSurvival-1.1.0
