@@ -69,10 +69,8 @@ namespace rareSurvival{
 				Console.WriteLine ("Try `--help' for more information.");
 				return;
 			}
-			if (show_help) {
+			if (show_help)
 				ShowHelp (p);
-				return;
-			}
 		}
 		/// <summary>
 		/// ReaderWriterLock lets many readers in at once but only one writer; it is not recursive
