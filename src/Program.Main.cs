@@ -23,7 +23,7 @@ using Accord.Statistics.Kernels;
 using System.Data.SqlClient;
 using Random = System.Random;
 using RareResult = System.Tuple<double,string,string,System.Collections.Generic.SortedDictionary<string,System.Collections.Generic.List<string>>,double,double,double,System.Tuple<double,double,double,bool,System.Collections.Generic.List<string>,System.Collections.Generic.List<string>,int,System.Tuple<double>>>;
-using ProbabilitiyResult = System.Collections.Generic.Dictionary<string,System.Tuple<double,System.Collections.Generic.Dictionary<int,System.Tuple<double,double>>,double>>;
+using ProbabilityResult = System.Collections.Generic.Dictionary<string,System.Tuple<double,System.Collections.Generic.Dictionary<int,System.Tuple<double,double>>,double>>;
 
 namespace rareSurvival{
 	partial class Program
